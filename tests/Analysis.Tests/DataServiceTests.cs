@@ -91,12 +91,9 @@ namespace Analysis.Tests
             List<RatingTableModel> tables = DataService.PrepareDefaultRatingTables();
             Assert.Equal(50, tables[0].Ratings[0].MaxValue);
 
-            List<List<AnswerModel>> answers = model.Sections.SelectMany(s => s.Questions)
-                .Select(q => q.Answers).ToList();
+            List<List<AnswerModel>> answers = model.Sections.Concat(blank.Sections)
+                .SelectMany(s => s.Questions).Select(q => q.Answers).ToList();
             Assert.Equal(answers.Count, answers.Distinct().Count());
-            List<List<AnswerModel>> blankAnswers = blank.Sections.SelectMany(s => s.Questions)
-                .Select(q => q.Answers).ToList();
-            Assert.Equal(blankAnswers.Count, blankAnswers.Distinct().Count());
             Assert.Equal(tables.Count, tables.Select(t => t.Ratings).Distinct().Count());
         }
     }
