@@ -23,13 +23,10 @@ namespace Analysis.Services
             // Collects the questions of the first section. Each later section uses its own list
             // (questionModels2, questionModels3 and so on).
             List<QuestionModel> questionModels = new List<QuestionModel>();
-            // This empty list is replaced before it is ever used.
-            List<AnswerModel> answers = new List<AnswerModel>();
-
             // Each question gets a newly built answers list. If one list were reused and changed
             // in place, several questions would share the same answers and the same IsChosen
             // state.
-            answers = new List<AnswerModel>()
+            List<AnswerModel> answers = new List<AnswerModel>()
             {
                 new AnswerModel()
                 {
@@ -1635,9 +1632,7 @@ namespace Analysis.Services
                 Sections = new List<SectionModel>()
             };
 
-            // This empty list is discarded by the next assignment.
-            List<QuestionModel> questions = new List<QuestionModel>();
-            questions = new List<QuestionModel>()
+            List<QuestionModel> questions = new List<QuestionModel>()
             {
                 new QuestionModel
                 {
@@ -1674,7 +1669,6 @@ namespace Analysis.Services
                 ShowSection = true
             });
 
-            questions = new List<QuestionModel>();
             questions = new List<QuestionModel>()
             {
                 new QuestionModel
@@ -1709,7 +1703,6 @@ namespace Analysis.Services
                 ShowSection = true
             });
 
-            questions = new List<QuestionModel>();
             // From this section on, LowestValue is 0, matching the 0-based answer values of the
             // security sections.
             questions = new List<QuestionModel>()
@@ -1738,7 +1731,6 @@ namespace Analysis.Services
                 ShowSection = true
             });
 
-            questions = new List<QuestionModel>();
             questions = new List<QuestionModel>()
             {
                 new QuestionModel
@@ -1765,7 +1757,6 @@ namespace Analysis.Services
                 ShowSection = true
             });
 
-            questions = new List<QuestionModel>();
             questions = new List<QuestionModel>()
             {
                 new QuestionModel
@@ -1786,7 +1777,6 @@ namespace Analysis.Services
                 ShowSection = true
             });
 
-            questions = new List<QuestionModel>();
             questions = new List<QuestionModel>()
             {
                 new QuestionModel
